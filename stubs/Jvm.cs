@@ -90,6 +90,7 @@ namespace Java.Interop
 			((delegate* unmanaged<IntPtr, void>) Fn (e) [17]) (e);
 			var cls = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr>) Fn (e) [31]) (e, t);
 			var name = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, void*, IntPtr>) Fn (e) [36]) (e, cls, getName, null);
+			((delegate* unmanaged<IntPtr, void>) Fn (e) [17]) (e);
 			var text = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, void*, IntPtr>) Fn (e) [36]) (e, t, toString, null);
 			((delegate* unmanaged<IntPtr, void>) Fn (e) [17]) (e);
 			var exception = new Java.Lang.Throwable (ReadString (name) ?? "java.lang.Throwable", ReadString (text) ?? "");
