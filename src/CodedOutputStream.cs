@@ -26,6 +26,25 @@ namespace Xamarin.Protobuf.Lite {
 
 		protected CodedOutputStream (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.protobuf']/class[@name='CodedOutputStream']/method[@name='newInstance' and count(parameter)=1 and parameter[1][@type='java.io.OutputStream']]"
+		[Register ("newInstance", "(Ljava/io/OutputStream;)Lcom/google/protobuf/CodedOutputStream;", "")]
+		public static unsafe global::Xamarin.Protobuf.Lite.CodedOutputStream NewInstance (global::System.IO.Stream output)
+		{
+			const string __id = "newInstance.(Ljava/io/OutputStream;)Lcom/google/protobuf/CodedOutputStream;";
+			// The Java stream writes to the managed one whenever the CodedOutputStream flushes, so
+			// output has to stay open as long as the returned stream is used.
+			IntPtr native_output = global::Android.Runtime.OutputStreamAdapter.ToLocalJniHandle (output);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_output);
+				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
+				return global::Java.Lang.Object.GetObject<global::Xamarin.Protobuf.Lite.CodedOutputStream> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+			} finally {
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_output);
+				GC.KeepAlive (output);
+			}
+		}
+
 		static Delegate? cb_getTotalBytesWritten;
 #pragma warning disable 0169
 		static Delegate GetGetTotalBytesWrittenHandler ()
