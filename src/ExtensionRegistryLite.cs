@@ -25,5 +25,15 @@ namespace Xamarin.Protobuf.Lite {
 		}
 
 		protected ExtensionRegistryLite (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		public static unsafe global::Xamarin.Protobuf.Lite.ExtensionRegistryLite EmptyRegistry {
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.google.protobuf']/class[@name='ExtensionRegistryLite']/method[@name='getEmptyRegistry' and count(parameter)=0]"
+			[Register ("getEmptyRegistry", "()Lcom/google/protobuf/ExtensionRegistryLite;", "")]
+			get {
+				const string __id = "getEmptyRegistry.()Lcom/google/protobuf/ExtensionRegistryLite;";
+				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, null);
+				return global::Java.Lang.Object.GetObject<global::Xamarin.Protobuf.Lite.ExtensionRegistryLite> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+			}
+		}
 	}
 }
