@@ -22,12 +22,10 @@ namespace Android.Runtime
 		public RegisterAttribute (string name, string signature, string connector)
 		{
 			Name = name;
-			Signature = signature;
 			Connector = connector;
 		}
 
 		public string Name { get; }
-		public string? Signature { get; }
 		public string? Connector { get; }
 		public bool DoNotGenerateAcw { get; set; }
 	}
@@ -114,8 +112,7 @@ namespace Android.Runtime
 				Jvm.GetByteArrayRegion (array_ptr, 0, bytes, length);
 				result = bytes;
 			} else {
-				element_type ??= typeof (Java.Lang.Object);
-				result = Array.CreateInstance (element_type, length);
+				result = Array.CreateInstance (element_type!, length);
 				for (int i = 0; i < length; i++)
 					result.SetValue (Java.Lang.Object.GetObject (Jvm.GetObjectArrayElement (array_ptr, i), JniHandleOwnership.TransferLocalRef, element_type), i);
 			}

@@ -18,10 +18,7 @@ namespace Java.Interop
 	{
 		public JavaTypeParametersAttribute (string[] typeParameters)
 		{
-			TypeParameters = typeParameters;
 		}
-
-		public string[] TypeParameters { get; }
 	}
 
 	public struct JniObjectReference
