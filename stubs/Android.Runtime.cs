@@ -36,7 +36,7 @@ namespace Android.Runtime
 		TransferLocalRef,
 	}
 
-	public interface IJavaObject
+	public interface IJavaObject : IDisposable
 	{
 		IntPtr Handle { get; }
 	}
@@ -150,6 +150,11 @@ namespace Android.Runtime
 		public static IntPtr GetObjectClass (IntPtr jobject) => Jvm.GetObjectClass (jobject);
 
 		public static IntPtr NewGlobalRef (IntPtr jobject) => Jvm.NewGlobalRef (jobject);
+
+		public static void DeleteGlobalRef (IntPtr jobject) => Jvm.DeleteGlobalRef (jobject);
+
+		/// <summary>How many global references this process holds; each peer holds one until it is disposed.</summary>
+		public static int LiveGlobalRefs => Jvm.GlobalRefs;
 
 		public static IntPtr GetMethodID (IntPtr kls, string name, string signature) => Jvm.GetMethodID (kls, name, signature);
 

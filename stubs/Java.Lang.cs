@@ -24,7 +24,19 @@ namespace Java.Lang
 				JNIEnv.DeleteLocalRef (handle);
 		}
 
-		public IntPtr Handle { get; }
+		public IntPtr Handle { get; private set; }
+
+		/// <summary>Lets a subclass release what it holds, then deletes the global reference to the Java object.</summary>
+		public void Dispose ()
+		{
+			Dispose (true);
+			JNIEnv.DeleteGlobalRef (Handle);
+			Handle = IntPtr.Zero;
+		}
+
+		protected virtual void Dispose (bool disposing)
+		{
+		}
 
 		public virtual JniPeerMembers JniPeerMembers => _members;
 

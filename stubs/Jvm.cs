@@ -7,6 +7,7 @@ using System.IO;
 using System.Linq;
 using System.Runtime.InteropServices;
 using System.Text;
+using System.Threading;
 
 namespace Java.Interop
 {
@@ -114,7 +115,27 @@ namespace Java.Interop
 		}
 
 		internal static IntPtr GetSuperclass (IntPtr cls) { var e = Env; return ((delegate* unmanaged<IntPtr, IntPtr, IntPtr>) Fn (e) [10]) (e, cls); }
-		internal static IntPtr NewGlobalRef (IntPtr o) { var e = Env; return o == IntPtr.Zero ? o : ((delegate* unmanaged<IntPtr, IntPtr, IntPtr>) Fn (e) [21]) (e, o); }
+		/// <summary>Global references made by NewGlobalRef and not yet deleted by DeleteGlobalRef.</summary>
+		internal static int GlobalRefs;
+
+		internal static IntPtr NewGlobalRef (IntPtr o)
+		{
+			var e = Env;
+			if (o == IntPtr.Zero)
+				return o;
+			Interlocked.Increment (ref GlobalRefs);
+			return ((delegate* unmanaged<IntPtr, IntPtr, IntPtr>) Fn (e) [21]) (e, o);
+		}
+
+		internal static void DeleteGlobalRef (IntPtr o)
+		{
+			var e = Env;
+			if (o == IntPtr.Zero)
+				return;
+			Interlocked.Decrement (ref GlobalRefs);
+			((delegate* unmanaged<IntPtr, IntPtr, void>) Fn (e) [22]) (e, o);
+		}
+
 		internal static IntPtr NewLocalRef (IntPtr o) { var e = Env; return o == IntPtr.Zero ? o : ((delegate* unmanaged<IntPtr, IntPtr, IntPtr>) Fn (e) [25]) (e, o); }
 
 		internal static void DeleteLocalRef (IntPtr o)
