@@ -37,8 +37,7 @@ namespace Xamarin.Protobuf.Lite {
         }
 
         /// <summary>
-        /// Global reference, set in the constructor; it is never deleted here, so each invoker
-        /// keeps its class alive.
+        /// Global reference, set in the constructor and deleted when the invoker is disposed.
         /// </summary>
         IntPtr class_ref;
 
@@ -67,6 +66,14 @@ namespace Xamarin.Protobuf.Lite {
             IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
             class_ref = JNIEnv.NewGlobalRef (local_ref);
             JNIEnv.DeleteLocalRef (local_ref);
+        }
+
+        protected override void Dispose (bool disposing)
+        {
+            if (class_ref != IntPtr.Zero)
+                JNIEnv.DeleteGlobalRef (class_ref);
+            class_ref = IntPtr.Zero;
+            base.Dispose (disposing);
         }
 
         /// <summary>

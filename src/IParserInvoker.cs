@@ -63,8 +63,8 @@ namespace Xamarin.Protobuf.Lite {
 		}
 
 		/// <summary>
-		/// This holds a global reference set once in the constructor. Every method-ID lookup in
-		/// this class depends on it being non-zero.
+		/// This holds a global reference set once in the constructor and deleted when the invoker
+		/// is disposed. Every method-ID lookup in this class depends on it being non-zero.
 		/// </summary>
 		IntPtr class_ref;
 
@@ -85,6 +85,14 @@ namespace Xamarin.Protobuf.Lite {
 			// The global reference now keeps the class alive, so the local one is dropped right
 			// away rather than left to occupy a slot in the local reference table.
 			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (class_ref);
+			class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
 		}
 
 		static Delegate cb_parseDelimitedFrom_Ljava_io_InputStream_;

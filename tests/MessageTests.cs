@@ -1,10 +1,19 @@
 using System;
 using System.IO;
 using System.Linq;
+using Android.Runtime;
+using Java.Interop;
 using Xamarin.Protobuf.Lite;
 using Xunit;
 using MethodToInvoke = Xamarin.Protobuf.Lite.GeneratedMessageLite.MethodToInvoke;
 
+// Its test counts the process's global references, so no other test may run beside it.
+[CollectionDefinition (nameof (MessageTests), DisableParallelization = true)]
+public class MessageTestsRunAlone
+{
+}
+
+[Collection (nameof (MessageTests))]
 public class MessageTests
 {
 	static byte[] Encode (Action<CodedOutputStream> write)
@@ -145,6 +154,42 @@ public class MessageTests
 		Assert.Equal ("Bob", partial.Name);
 		Assert.False (Person.IsInitializedMessage (partial, true));
 		Assert.True (Person.IsInitializedMessage (Person.Parse (Alice), false));
+	}
+
+	static readonly JniPeerMembers unknownFieldSets = new XAPeerMembers ("com/google/protobuf/UnknownFieldSet", typeof (MessageTests));
+
+	// A Java UnknownFieldSet is a MessageLite that derives from no bound class, so it comes back
+	// through the MessageLite interface's invoker.
+	static unsafe IMessageLite UnknownFieldSet (byte[] data)
+	{
+		var array = JNIEnv.NewArray (data);
+		var arg = new JniArgumentValue (array);
+		var set = unknownFieldSets.StaticMethods.InvokeObjectMethod ("parseFrom.([B)Lcom/google/protobuf/UnknownFieldSet;", &arg);
+		JNIEnv.DeleteLocalRef (array);
+		return Java.Lang.Object.GetObject<IMessageLite> (set.Handle, JniHandleOwnership.TransferLocalRef)!;
+	}
+
+	[Fact]
+	public void InvokersWrapOtherMessagesAndReleaseTheirClassWhenDisposed ()
+	{
+		var message = UnknownFieldSet (Alice);
+		Assert.Equal (Alice, message.ToByteArray ());
+		var stream = new MemoryStream ();
+		message.WriteTo (stream);
+		message.WriteDelimitedTo (stream);
+		Assert.Equal (Alice.Concat (new[] { (byte) Alice.Length }).Concat (Alice), stream.ToArray ());
+		message.Dispose ();
+
+		var person = Person.DefaultInstance;
+		person.ParserForType.Dispose ();
+		person.NewBuilderForType ().Dispose ();
+		int live = JNIEnv.LiveGlobalRefs;
+		for (int i = 0; i < 3; i++) {
+			UnknownFieldSet (Alice).Dispose ();
+			person.ParserForType.Dispose ();
+			person.NewBuilderForType ().Dispose ();
+		}
+		Assert.Equal (live, JNIEnv.LiveGlobalRefs);
 	}
 
 	[Fact]
