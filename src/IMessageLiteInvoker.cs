@@ -273,12 +273,16 @@ namespace Xamarin.Protobuf.Lite {
             // Adapts the .NET Stream into a Java OutputStream and yields a local ref that this
             // method owns.
             IntPtr native_p0 = global::Android.Runtime.OutputStreamAdapter.ToLocalJniHandle (p0);
-            JValue* __args = stackalloc JValue [1];
-            __args [0] = new JValue (native_p0);
-            JNIEnv.CallVoidMethod  (Handle, id_writeDelimitedTo_Ljava_io_OutputStream_, __args);
-            // Deleted after the call so repeated writes in one native frame do not fill the local
-            // reference table; Java may not keep this ref after the call returns.
-            JNIEnv.DeleteLocalRef (native_p0);
+            try {
+                JValue* __args = stackalloc JValue [1];
+                __args [0] = new JValue (native_p0);
+                JNIEnv.CallVoidMethod  (Handle, id_writeDelimitedTo_Ljava_io_OutputStream_, __args);
+            } finally {
+                // Deleted after the call, even when it throws, so repeated writes in one native
+                // frame do not fill the local reference table; Java may not keep this ref after
+                // the call returns.
+                JNIEnv.DeleteLocalRef (native_p0);
+            }
         }
 
         static Delegate? cb_writeTo_Lcom_google_protobuf_CodedOutputStream_;
@@ -336,10 +340,13 @@ namespace Xamarin.Protobuf.Lite {
             if (id_writeTo_Ljava_io_OutputStream_ == IntPtr.Zero)
                 id_writeTo_Ljava_io_OutputStream_ = JNIEnv.GetMethodID (class_ref, "writeTo", "(Ljava/io/OutputStream;)V");
             IntPtr native_p0 = global::Android.Runtime.OutputStreamAdapter.ToLocalJniHandle (p0);
-            JValue* __args = stackalloc JValue [1];
-            __args [0] = new JValue (native_p0);
-            JNIEnv.CallVoidMethod  (Handle, id_writeTo_Ljava_io_OutputStream_, __args);
-            JNIEnv.DeleteLocalRef (native_p0);
+            try {
+                JValue* __args = stackalloc JValue [1];
+                __args [0] = new JValue (native_p0);
+                JNIEnv.CallVoidMethod  (Handle, id_writeTo_Ljava_io_OutputStream_, __args);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+            }
         }
     }
 }
