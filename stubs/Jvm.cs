@@ -115,6 +115,7 @@ namespace Java.Interop
 		}
 
 		internal static IntPtr GetSuperclass (IntPtr cls) { var e = Env; return ((delegate* unmanaged<IntPtr, IntPtr, IntPtr>) Fn (e) [10]) (e, cls); }
+
 		/// <summary>Global references made by NewGlobalRef and not yet deleted by DeleteGlobalRef.</summary>
 		internal static int GlobalRefs;
 
