@@ -222,7 +222,7 @@ internal class CodedOutputStreamInvoker : CodedOutputStream {
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.google.protobuf']/class[@name='CodedOutputStream']/method[@name='writeMessage' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='com.google.protobuf.MessageLite']]"
 	[Register ("writeMessage", "(ILcom/google/protobuf/MessageLite;)V", "GetWriteMessage_ILcom_google_protobuf_MessageLite_Handler")]
-	public override unsafe void WriteMessage (int p0, IMessageLite past)
+	public override unsafe void WriteMessage (int p0, IMessageLite p1)
 	{
 		const string __id = "writeMessage.(ILcom/google/protobuf/MessageLite;)V";
 		try {
@@ -231,26 +231,26 @@ internal class CodedOutputStreamInvoker : CodedOutputStream {
 			// The interface is cast to Java.Lang.Object to reach its handle, so any IMessageLite
 			// implementation that does not derive from Java.Lang.Object throws
 			// InvalidCastException here.
-			__args [1] = new JniArgumentValue ((past == null) ? IntPtr.Zero : ((global::Java.Lang.Object) past).Handle);
+			__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
 			_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 		} finally {
-			GC.KeepAlive (past);
+			GC.KeepAlive (p1);
 		}
 	}
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.google.protobuf']/class[@name='CodedOutputStream']/method[@name='writeMessageNoTag' and count(parameter)=1 and parameter[1][@type='com.google.protobuf.MessageLite']]"
 	[Register ("writeMessageNoTag", "(Lcom/google/protobuf/MessageLite;)V", "GetWriteMessageNoTag_Lcom_google_protobuf_MessageLite_Handler")]
-	public override unsafe void WriteMessageNoTag (IMessageLite past)
+	public override unsafe void WriteMessageNoTag (IMessageLite p0)
 	{
 		const string __id = "writeMessageNoTag.(Lcom/google/protobuf/MessageLite;)V";
 		try {
 			var __args = stackalloc JniArgumentValue [1];
 			// The same cast rule as in WriteMessage applies; a null message is passed as a null
 			// reference.
-			__args [0] = new JniArgumentValue ((past == null) ? IntPtr.Zero : ((global::Java.Lang.Object) past).Handle);
+			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 			_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 		} finally {
-			GC.KeepAlive (past);
+			GC.KeepAlive (p0);
 		}
 	}
 
