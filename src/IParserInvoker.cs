@@ -42,24 +42,24 @@ namespace Xamarin.Protobuf.Lite {
 		}
 
 		/// <summary>
-		/// The ownership flag b decides whether the wrapper takes over handle a. Passing
-		/// TransferLocalRef means the caller must not delete a afterwards.
+		/// The ownership flag transfer decides whether the wrapper takes over handle. Passing
+		/// TransferLocalRef means the caller must not delete handle afterwards.
 		/// </summary>
-		public static new global::Xamarin.Protobuf.Lite.IParser GetObject (global::System.IntPtr a, global::Android.Runtime.JniHandleOwnership b)
+		public static new global::Xamarin.Protobuf.Lite.IParser GetObject (global::System.IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
 		{
-			return global::Java.Lang.Object.GetObject<global::Xamarin.Protobuf.Lite.IParser> (a, b);
+			return global::Java.Lang.Object.GetObject<global::Xamarin.Protobuf.Lite.IParser> (handle, transfer);
 		}
 
 		/// <summary>
 		/// Checks the handle against the Parser interface class. The returned value is the same
 		/// handle, which lets the check sit inline in the base constructor arguments.
 		/// </summary>
-		static IntPtr Validate (global::System.IntPtr a)
+		static IntPtr Validate (global::System.IntPtr handle)
 		{
-			if (!JNIEnv.IsInstanceOf (a, java_class_ref))
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
 				throw new global::System.InvalidCastException (global::System.String.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
-						JNIEnv.GetClassNameFromInstance (a), "com.google.protobuf.Parser"));
-			return a;
+						JNIEnv.GetClassNameFromInstance (handle), "com.google.protobuf.Parser"));
+			return handle;
 		}
 
 		/// <summary>
@@ -73,7 +73,7 @@ namespace Xamarin.Protobuf.Lite {
 		/// com.google.protobuf.Parser is rejected with an InvalidCastException before the base
 		/// class takes ownership of it.
 		/// </summary>
-		public IParserInvoker (global::System.IntPtr a, global::Android.Runtime.JniHandleOwnership b) : base (Validate (a), b)
+		public IParserInvoker (global::System.IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer) : base (Validate (handle), transfer)
 		{
 			// The class is read from the live object, not from the Parser interface. Method IDs
 			// resolved against it find the concrete implementation's methods.
