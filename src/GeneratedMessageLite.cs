@@ -618,20 +618,20 @@ namespace Xamarin.Protobuf.Lite
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.protobuf']/class[@name='GeneratedMessageLite']/method[@name='dynamicMethod' and count(parameter)=2 and parameter[1][@type='com.google.protobuf.GeneratedMessageLite.MethodToInvoke'] and parameter[2][@type='java.lang.Object']]"
 		[Register ("dynamicMethod", "(Lcom/google/protobuf/GeneratedMessageLite$MethodToInvoke;Ljava/lang/Object;)Ljava/lang/Object;", "GetDynamicMethod_Lcom_google_protobuf_GeneratedMessageLite_MethodToInvoke_Ljava_lang_Object_Handler")]
-		protected virtual unsafe global::Java.Lang.Object? DynamicMethod (global::Xamarin.Protobuf.Lite.GeneratedMessageLite.MethodToInvoke method, global::Java.Lang.Object? arg1)
+		protected virtual unsafe global::Java.Lang.Object? DynamicMethod (global::Xamarin.Protobuf.Lite.GeneratedMessageLite.MethodToInvoke method, global::Java.Lang.Object? arg0)
 		{
 			const string __id = "dynamicMethod.(Lcom/google/protobuf/GeneratedMessageLite$MethodToInvoke;Ljava/lang/Object;)Ljava/lang/Object;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (method);
-				__args [1] = new JniArgumentValue (arg1);
+				__args [1] = new JniArgumentValue (arg0);
 				// Both arguments are passed by their existing handles, and both wrappers are kept
 				// alive through the call.
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				GC.KeepAlive (method);
-				GC.KeepAlive (arg1);
+				GC.KeepAlive (arg0);
 			}
 		}
 
