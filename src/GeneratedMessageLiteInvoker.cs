@@ -17,14 +17,13 @@ namespace Xamarin.Protobuf.Lite
         [Register ("dynamicMethod", "(Lcom/google/protobuf/GeneratedMessageLite$MethodToInvoke;Ljava/lang/Object;Ljava/lang/Object;)Ljava/lang/Object;", "GetDynamicMethod_Lcom_google_protobuf_GeneratedMessageLite_MethodToInvoke_Ljava_lang_Object_Ljava_lang_Object_Handler")]
         protected override unsafe Java.Lang.Object DynamicMethod(GeneratedMessageLite.MethodToInvoke p0, Java.Lang.Object p1, Java.Lang.Object p2)
         {
-            var __a0 = p0; var __a1 = p1; var __a2 = p2;
             const string __id = "dynamicMethod.(Lcom/google/protobuf/GeneratedMessageLite$MethodToInvoke;Ljava/lang/Object;Ljava/lang/Object;)Ljava/lang/Object;";
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue [3];
                 // A null managed argument is passed to Java as a null reference (IntPtr.Zero).
-                __args [0] = new JniArgumentValue ((__a0 == null) ? IntPtr.Zero : __a0.Handle);
-                __args [1] = new JniArgumentValue ((__a1 == null) ? IntPtr.Zero : __a1.Handle);
-                __args [2] = new JniArgumentValue ((__a2 == null) ? IntPtr.Zero : __a2.Handle);
+                __args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
+                __args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : p1.Handle);
+                __args [2] = new JniArgumentValue ((p2 == null) ? IntPtr.Zero : p2.Handle);
                 // The Java method is abstract, so dispatch is virtual on this object's concrete
                 // Java class.
                 var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
@@ -34,9 +33,9 @@ namespace Xamarin.Protobuf.Lite
             } finally {
                 // Keeps each managed argument reachable until the JNI call returns, so the GC
                 // cannot finalize a peer and release the Java reference whose handle was passed.
-                GC.KeepAlive (__a0);
-                GC.KeepAlive (__a1);
-                GC.KeepAlive (__a2);
+                GC.KeepAlive (p0);
+                GC.KeepAlive (p1);
+                GC.KeepAlive (p2);
             }
         }
 
